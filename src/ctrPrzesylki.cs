@@ -6,10 +6,7 @@ using Telerik.WinControls.UI.Localization;
 using Telerik.WinControls.Localization;
 using Telerik.WinControls;
 using System.Data.SqlClient;
-using Telerik.WinControls.Data;
 using PomocneRad;
-using Pomocne;
-using InsERT;
 
 namespace i_KurierGLS_GT
 {
