@@ -265,8 +265,8 @@ namespace i_KurierGLS_GT
             this.radUwagiPW.Location = new Point(10, 70);
             this.radUwagiPW.Text = "pole własne:";
             this.radUwagiPW.ToggleStateChanged += this.radUwagiPW_ToggleStateChanged;
-            this.radUwagiPole.Location = new Point(110, 69);
-            this.radUwagiPole.Size = new Size(130, 20);
+            this.radUwagiPole.Location = new Point(125, 69);
+            this.radUwagiPole.Size = new Size(115, 20);
             this.radUwagiPole.Enabled = false;
             this.radGroupBox11.Location = new Point(270, 10);
             this.radGroupBox11.Size = new Size(250, 110);
@@ -279,8 +279,8 @@ namespace i_KurierGLS_GT
             this.radReferencjePW.Location = new Point(10, 70);
             this.radReferencjePW.Text = "pole własne:";
             this.radReferencjePW.ToggleStateChanged += this.radReferencjePW_ToggleStateChanged;
-            this.radReferencjePole.Location = new Point(110, 69);
-            this.radReferencjePole.Size = new Size(130, 20);
+            this.radReferencjePole.Location = new Point(125, 69);
+            this.radReferencjePole.Size = new Size(115, 20);
             this.radReferencjePole.Enabled = false;
             this.radAkcjaBrak.Location = new Point(10, 135);
             this.radAkcjaBrak.Text = "Po wysłaniu nic nie zmieniaj";
