@@ -15,9 +15,14 @@ namespace i_KurierGLS
 
         private void InitializeComponent()
         {
+            this.radGridView1 = new Telerik.WinControls.UI.RadGridView();
             this.SuspendLayout();
+            this.radGridView1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.Controls.Add(this.radGridView1);
             this.Size = new System.Drawing.Size(1026, 569);
             this.ResumeLayout(false);
         }
+
+        private Telerik.WinControls.UI.RadGridView radGridView1;
     }
 }

@@ -4,8 +4,13 @@ using System.Data.SqlClient;
 using System.IO;
 using System.Linq;
 using System.Net;
+using System.Net.Sockets;
 using System.Reflection;
 using System.Windows.Forms;
+using i_KurierGLS;
+using i_KurierGLS_GT;
+using Telerik.WinControls.UI;
+using Xunit;
 
 static class Pomocnicy
 {
@@ -13,7 +18,7 @@ static class Pomocnicy
     public static string Baza(params string[] wiersze)
     {
         string zrodla = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../.."));
-        var nasluch = SerwerSql.Uruchom(0, Path.GetTempFileName() + ".db", Path.Combine(zrodla, "stubs/SqlServer/erp.sql"));
+        var nasluch = SerwerSql.Uruchom(0, Path.GetTempFileName() + ".db", Path.Combine(zrodla, "stubs/SqlServer/erp.sql"), Path.Combine(zrodla, "src/GLS.sql"));
         string conStr = "Server=127.0.0.1," + ((IPEndPoint)nasluch.LocalEndpoint).Port + ";User Id=test;Password=test;Encrypt=false";
         using (var polaczenie = new SqlConnection(conStr))
         {
@@ -22,6 +27,55 @@ static class Pomocnicy
                 new SqlCommand(wiersz, polaczenie).ExecuteNonQuery();
         }
         return conStr;
+    }
+
+    /// <summary>The GLS stand-in, started once on a free port.</summary>
+    public static readonly string AdresGLS = UruchomGLS();
+
+    static string UruchomGLS()
+    {
+        var wolny = new TcpListener(IPAddress.Loopback, 0);
+        wolny.Start();
+        int port = ((IPEndPoint)wolny.LocalEndpoint).Port;
+        wolny.Stop();
+        SerwerGLS.Uruchom(port);
+        return "http://127.0.0.1:" + port + "/";
+    }
+
+    /// <summary>The panel in a shown window, as the example hosts it, loaded for user 1 with an account and the given rows.</summary>
+    public static ctrPrzesylki Panel(params string[] wiersze)
+    {
+        var panel = new ctrPrzesylki { Dock = DockStyle.Fill, id_usera = 1, sConStr = Baza(new[] { "INSERT INTO GLS_Konta VALUES (1, 'test', 'tajne', '" + AdresGLS + "')" }.Concat(wiersze).ToArray()) };
+        var okno = new Form();
+        okno.Controls.Add(panel);
+        okno.Show();
+        Assert.Empty(Komunikaty(panel.Zaladuj));
+        return panel;
+    }
+
+    public static string Przesylka(string dokument, string kod = "00-001", int paczki = 1)
+    {
+        return "INSERT INTO GLS_Przesylki (dok_NrPelny, odb_Nazwa1, odb_Ulica, odb_KodPocztowy, odb_Miejscowosc, referencje, ilosc_paczek, kwota_pobrania) VALUES ('"
+            + dokument + "', 'Odbiorca " + dokument + "', 'Długa 1', " + (kod == null ? "NULL" : "'" + kod + "'") + ", 'Warszawa', 'REF " + dokument + "', " + paczki + ", 99.5)";
+    }
+
+    public static RadGridView Grid(ctrPrzesylki panel)
+    {
+        return Pole<RadGridView>(Pole<ctrPrzesylkiGLS>(panel, "ctrlPrzesylkiGLS1"), "radGridView1");
+    }
+
+    /// <summary>Selects the grid rows of the given documents, and only those.</summary>
+    public static void Zaznacz(ctrPrzesylki panel, params string[] dokumenty)
+    {
+        RadGridView grid = Grid(panel);
+        grid.ClearSelection();
+        foreach (DataGridViewRow wiersz in grid.Rows)
+            wiersz.Selected = dokumenty.Contains(wiersz.Cells["Dokument"].Value);
+    }
+
+    public static DataGridViewRow Wiersz(ctrPrzesylki panel, string dokument)
+    {
+        return Grid(panel).Rows.Cast<DataGridViewRow>().Single(w => (string)w.Cells["Dokument"].Value == dokument);
     }
 
     public static T Pole<T>(object obiekt, string nazwa)

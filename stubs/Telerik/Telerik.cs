@@ -1,8 +1,10 @@
 // Stand-in for Telerik UI for WinForms, which no registry here serves: only the members that the
 // project calls, built on the Windows Forms controls.
 using System;
+using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 using Telerik.WinControls.Localization;
 using Telerik.WinControls.UI.Localization;
@@ -35,11 +37,14 @@ namespace Telerik.WinControls
         public static DialogResult Show(string text, string caption, MessageBoxButtons buttons, RadMessageIcon icon)
         {
             var provider = LocalizationProvider<RadMessageLocalizationProvider>.CurrentProvider;
-            using (var okno = new Form { Text = caption, Name = "RadMessageBox", FormBorderStyle = FormBorderStyle.FixedDialog, AutoSize = true, StartPosition = FormStartPosition.CenterScreen })
+            using (var okno = new Form { Text = caption, Name = "RadMessageBox", FormBorderStyle = FormBorderStyle.FixedDialog, StartPosition = FormStartPosition.CenterScreen })
             {
-                var panel = new FlowLayoutPanel { Dock = DockStyle.Bottom, FlowDirection = FlowDirection.RightToLeft, AutoSize = true };
-                okno.Controls.Add(new Label { Text = text, AutoSize = true, MaximumSize = new Size(500, 0), Padding = new Padding(12), Dock = DockStyle.Fill });
+                var etykieta = new Label { Text = text, AutoSize = true, MaximumSize = new Size(500, 0), Location = new Point(12, 12) };
+                var panel = new FlowLayoutPanel { Dock = DockStyle.Bottom, FlowDirection = FlowDirection.RightToLeft, Height = 40 };
+                okno.Controls.Add(etykieta);
                 okno.Controls.Add(panel);
+                Size rozmiar = etykieta.GetPreferredSize(new Size(500, 0));
+                okno.ClientSize = new Size(Math.Max(rozmiar.Width + 24, 260), rozmiar.Height + 64);
                 Action<string, DialogResult> przycisk = (id, wynik) => panel.Controls.Add(new Button { Text = provider.GetLocalizedString(id), DialogResult = wynik });
                 if (buttons == MessageBoxButtons.YesNo)
                 {
@@ -99,6 +104,23 @@ namespace Telerik.WinControls.UI
             base.OnCheckedChanged(e);
             ToggleStateChanged?.Invoke(this, new StateChangedEventArgs());
         }
+    }
+
+    public class RadGridView : DataGridView
+    {
+        public RadGridView() { AllowUserToAddRows = false; SelectionMode = DataGridViewSelectionMode.FullRowSelect; }
+        public new IEnumerable<GridViewRowInfo> SelectedRows { get { return base.SelectedRows.Cast<DataGridViewRow>().Select(w => new GridViewRowInfo { Cells = w.Cells }); } }
+        protected override void OnPaint(PaintEventArgs e)
+        {
+            base.OnPaint(e);
+            if (RowCount == 0)
+                TextRenderer.DrawText(e.Graphics, LocalizationProvider<RadGridLocalizationProvider>.CurrentProvider.GetLocalizedString(RadGridStringId.NoDataText), Font, ClientRectangle, ForeColor);
+        }
+    }
+
+    public class GridViewRowInfo
+    {
+        public DataGridViewCellCollection Cells { get; set; }
     }
 
     public class RadListDataItem

@@ -1,0 +1,124 @@
+// Stand-in for the GLS ADE WebAPI, which cannot be had here: a SOAP server on 127.0.0.1 doing the
+// methods' work for real, in memory: sessions, consignment ids, pickups and parcel numbers.
+// Usage: SerwerGLS.exe <port>
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Net;
+using System.Threading;
+using System.Xml.Linq;
+
+public static class SerwerGLS
+{
+    static readonly XNamespace Soap = "http://schemas.xmlsoap.org/soap/envelope/";
+    static readonly HashSet<string> sesje = new HashSet<string>();
+    static readonly Dictionary<int, XElement> przesylki = new Dictionary<int, XElement>();
+    static readonly Dictionary<int, int> odbiory = new Dictionary<int, int>();
+    static int licznik = 1000;
+    static long numerPaczki = 60100000000;
+
+    static void Main(string[] args)
+    {
+        Uruchom(int.Parse(args[0]));
+        Thread.Sleep(Timeout.Infinite);
+    }
+
+    public static void Uruchom(int port)
+    {
+        var nasluch = new HttpListener();
+        nasluch.Prefixes.Add("http://127.0.0.1:" + port + "/");
+        nasluch.Start();
+        new Thread(() =>
+        {
+            while (true)
+            {
+                HttpListenerContext kontekst = nasluch.GetContext();
+                ThreadPool.QueueUserWorkItem(_ => Obsluz(kontekst));
+            }
+        }) { IsBackground = true }.Start();
+    }
+
+    static void Obsluz(HttpListenerContext kontekst)
+    {
+        XElement wywolanie = XDocument.Load(kontekst.Request.InputStream).Root.Element(Soap + "Body").Elements().First();
+        string metoda = wywolanie.Name.LocalName;
+        XElement tresc;
+        try
+        {
+            lock (sesje)
+                tresc = new XElement(wywolanie.Name.Namespace + (metoda + "Response"),
+                    new XElement(wywolanie.Name.Namespace + (metoda + "Result"), Wykonaj(metoda, wywolanie)));
+        }
+        catch (Exception ex)
+        {
+            kontekst.Response.StatusCode = 500;
+            tresc = new XElement(Soap + "Fault", new XElement("faultcode", "soap:Server"), new XElement("faultstring", ex.Message));
+        }
+        kontekst.Response.ContentType = "text/xml; charset=utf-8";
+        new XDocument(new XElement(Soap + "Envelope", new XAttribute(XNamespace.Xmlns + "soap", Soap), new XElement(Soap + "Body", tresc)))
+            .Save(kontekst.Response.OutputStream);
+        kontekst.Response.Close();
+    }
+
+    static object Wykonaj(string metoda, XElement w)
+    {
+        XNamespace ns = w.Name.Namespace;
+        if (metoda == "adeLogin")
+        {
+            if (string.IsNullOrEmpty((string)w.Element(ns + "user_name")) || string.IsNullOrEmpty((string)w.Element(ns + "user_password")))
+                throw new Exception("Nieprawidłowy login lub hasło.");
+            string nowa = Guid.NewGuid().ToString("N");
+            sesje.Add(nowa);
+            return nowa;
+        }
+        string sesja = (string)w.Element(ns + "session");
+        if (!sesje.Contains(sesja))
+            throw new Exception("Nieznana sesja.");
+        int id = (int?)w.Element(ns + "id") ?? 0;
+        switch (metoda)
+        {
+            case "adeLogout":
+                sesje.Remove(sesja);
+                return sesja;
+            case "adePreparingBox_Insert":
+                XElement przesylka = w.Element(ns + "consign_prep_data");
+                foreach (string pole in new[] { "rname1", "rzipcode", "rcity" })
+                    if (string.IsNullOrWhiteSpace((string)przesylka.Element(ns + pole)))
+                        throw new Exception("Brak wymaganego pola " + pole + ".");
+                przesylki[++licznik] = przesylka;
+                return licznik;
+            case "adePreparingBox_DeleteConsign":
+                Przesylka(id, false);
+                przesylki.Remove(id);
+                return id;
+            case "adePreparingBox_GetConsign":
+                return Przesylka(id, false).Elements();
+            case "adePickup_GetConsign":
+                return Przesylka(id, true).Elements();
+            case "adePickup_Create":
+                List<int> ids = w.Element(ns + "consigns_ids").Elements().Select(e => (int)e).ToList();
+                if (ids.Count == 0)
+                    throw new Exception("Brak przesyłek do odbioru.");
+                ids.ForEach(i => Przesylka(i, false));
+                int odbior = ++licznik;
+                foreach (int i in ids)
+                {
+                    int ile = Math.Max((int?)przesylki[i].Element(ns + "quantity") ?? 1, 1);
+                    przesylki[i].Add(new XElement(ns + "parcels", Enumerable.Range(0, ile)
+                        .Select(_ => new XElement(ns + "cParcel", new XElement(ns + "number", ++numerPaczki)))));
+                    odbiory[i] = odbior;
+                }
+                return odbior;
+            default:
+                throw new Exception("Nieznana metoda " + metoda + ".");
+        }
+    }
+
+    /// <summary>A consignment still in the preparing box, or one already in a pickup.</summary>
+    static XElement Przesylka(int id, bool wOdbiorze)
+    {
+        if (!przesylki.ContainsKey(id) || odbiory.ContainsKey(id) != wOdbiorze)
+            throw new Exception("Brak przesyłki " + id + (wOdbiorze ? " w potwierdzeniach nadania." : " w przygotowalni."));
+        return przesylki[id];
+    }
+}
