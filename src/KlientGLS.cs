@@ -50,6 +50,24 @@ namespace i_KurierGLS
         {
             return (cConsign)Invoke("adePickup_GetConsign", new object[] { session, id })[0];
         }
+
+        [SoapDocumentMethod]
+        public byte[] adePreparingBox_GetConsignLabels(string session, int id, string mode)
+        {
+            return (byte[])Invoke("adePreparingBox_GetConsignLabels", new object[] { session, id, mode })[0];
+        }
+
+        [SoapDocumentMethod]
+        public byte[] adePickup_GetConsignLabels(string session, int id, string mode)
+        {
+            return (byte[])Invoke("adePickup_GetConsignLabels", new object[] { session, id, mode })[0];
+        }
+
+        [SoapDocumentMethod]
+        public byte[] adePickup_GetReceipt(string session, int id, string mode)
+        {
+            return (byte[])Invoke("adePickup_GetReceipt", new object[] { session, id, mode })[0];
+        }
     }
 
     public class cConsign

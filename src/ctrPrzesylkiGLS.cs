@@ -1,7 +1,10 @@
 using System;
 using System.Collections.Generic;
+using System.ComponentModel;
 using System.Data;
 using System.Data.SqlClient;
+using System.Diagnostics;
+using System.IO;
 using System.Linq;
 using System.Web.Services.Protocols;
 using System.Windows.Forms;
@@ -16,6 +19,7 @@ namespace i_KurierGLS
     /// </summary>
     public partial class ctrPrzesylkiGLS : UserControl
     {
+        const string AdresSledzenia = "https://gls-group.com/PL/pl/sledzenie-paczek?match=";
         public int id_usera = -1;
         string sConStr;
         DataRow konto;
@@ -143,11 +147,98 @@ namespace i_KurierGLS
             });
         }
 
-        public void Sledz() { }
-        public void PokazEtykiety() { }
-        public void PokazPotwierdzenia() { }
-        public void DrukujEtykiety() { }
-        public void DrukujPotwierdzenia() { }
+        /// <summary>
+        /// Opens GLS's tracking page with the parcel numbers of the selected shipment.
+        /// </summary>
+        public void Sledz()
+        {
+            Wykonaj(() =>
+            {
+                DataRow p = Zaznaczone()[0];
+                Sprawdz(new[] { p }, "gls_id_odbioru", "nie jest potwierdzona", false);
+                Otworz(AdresSledzenia + ((string)p["numery_paczek"]).Replace(" ", ""), "open");
+            });
+        }
+
+        public void PokazEtykiety()
+        {
+            Etykiety("open");
+        }
+
+        public void DrukujEtykiety()
+        {
+            Etykiety("print");
+        }
+
+        public void PokazPotwierdzenia()
+        {
+            Potwierdzenia("open");
+        }
+
+        public void DrukujPotwierdzenia()
+        {
+            Potwierdzenia("print");
+        }
+
+        /// <summary>
+        /// Hands the label PDF of each selected sent shipment to the system with the verb.
+        /// </summary>
+        void Etykiety(string czynnosc)
+        {
+            Wykonaj(() =>
+            {
+                List<DataRow> przesylki = Zaznaczone();
+                Sprawdz(przesylki, "gls_id", "nie została nadana", false);
+                ZGLS((klient, sesja) =>
+                {
+                    foreach (DataRow p in przesylki)
+                    {
+                        int id = Convert.ToInt32(p["gls_id"]);
+                        Otworz(p["gls_id_odbioru"] == DBNull.Value ? klient.adePreparingBox_GetConsignLabels(sesja, id, "pdf") : klient.adePickup_GetConsignLabels(sesja, id, "pdf"), "etykiety_" + id, czynnosc);
+                    }
+                });
+            });
+        }
+
+        /// <summary>
+        /// Hands the receipt PDF of each selected shipment's pickup to the system with the verb.
+        /// </summary>
+        void Potwierdzenia(string czynnosc)
+        {
+            Wykonaj(() =>
+            {
+                List<DataRow> przesylki = Zaznaczone();
+                Sprawdz(przesylki, "gls_id_odbioru", "nie jest potwierdzona", false);
+                ZGLS((klient, sesja) =>
+                {
+                    foreach (int odbior in przesylki.Select(p => Convert.ToInt32(p["gls_id_odbioru"])).Distinct())
+                        Otworz(klient.adePickup_GetReceipt(sesja, odbior, "pdf"), "potwierdzenie_" + odbior, czynnosc);
+                });
+            });
+        }
+
+        static void Otworz(byte[] pdf, string nazwa, string czynnosc)
+        {
+            string plik = Path.Combine(Path.GetTempPath(), nazwa + ".pdf");
+            File.WriteAllBytes(plik, pdf);
+            Otworz(plik, czynnosc);
+        }
+
+        /// <summary>
+        /// Hands the file or address to the system with the verb.
+        /// </summary>
+        static void Otworz(string plik, string czynnosc)
+        {
+            try
+            {
+                Process.Start(new ProcessStartInfo(plik) { UseShellExecute = true, Verb = czynnosc });
+            }
+            catch (Win32Exception) when (Environment.OSVersion.Platform == PlatformID.Unix)
+            {
+                // Mono's shell execute finds xdg-open but does not run it, so it is run here.
+                Process.Start("xdg-open", "\"" + plik + "\"");
+            }
+        }
 
         static void Wykonaj(Action polecenie)
         {

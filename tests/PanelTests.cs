@@ -15,7 +15,7 @@ using static Pomocnicy;
 
 public class PanelTests
 {
-    static void NadajIPotwierdz(ctrPrzesylki panel, params string[] dokumenty)
+    internal static void NadajIPotwierdz(ctrPrzesylki panel, params string[] dokumenty)
     {
         Zaznacz(panel, dokumenty);
         Assert.Empty(Komunikaty(panel.cmd_GLS_NadajPonownie));
@@ -101,7 +101,8 @@ public class PanelTests
     {
         var panel = Panel(Przesylka("WZ 1"));
         Zaznacz(panel);
-        foreach (Action polecenie in new Action[] { panel.cmd_GLS_NadajPonownie, panel.cmd_GLS_UsunPrzesylke, panel.cmd_GLS_PokazPrzesylke })
+        foreach (Action polecenie in new Action[] { panel.cmd_GLS_NadajPonownie, panel.cmd_GLS_UsunPrzesylke, panel.cmd_GLS_PokazPrzesylke,
+            panel.cmd_GLS_Sledz, panel.cmd_GLS_PokazEtykiety, panel.cmd_GLS_PokazPotwierdzenie, panel.cmd_GLS_DrukujEtykiety, panel.cmd_GLS_DrukujPotwerdzenia })
             Assert.Equal("Zaznacz przesyłkę na liście.", Komunikaty(polecenie).Single());
     }
 

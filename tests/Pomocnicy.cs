@@ -1,11 +1,13 @@
 using System;
 using System.Collections.Generic;
 using System.Data.SqlClient;
+using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Net;
 using System.Net.Sockets;
 using System.Reflection;
+
 using System.Windows.Forms;
 using i_KurierGLS;
 using i_KurierGLS_GT;
@@ -78,6 +80,29 @@ static class Pomocnicy
         return Grid(panel).Rows.Cast<DataGridViewRow>().Single(w => (string)w.Cells["Dokument"].Value == dokument);
     }
 
+    /// <summary>The log of the test's own xdg-open, put first on PATH: one line for each file or address it is handed.</summary>
+    static readonly string LogXdgOpen = PodstawXdgOpen();
+
+    static string PodstawXdgOpen()
+    {
+        string katalog = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Path.GetRandomFileName())).FullName;
+        File.WriteAllText(Path.Combine(katalog, "xdg-open"), "#!/bin/sh\necho \"$1\" >> " + katalog + "/otwarte.txt\n");
+        Process.Start("chmod", "+x " + katalog + "/xdg-open").WaitForExit();
+        Environment.SetEnvironmentVariable("PATH", katalog + ":" + Environment.GetEnvironmentVariable("PATH"));
+        return Path.Combine(katalog, "otwarte.txt");
+    }
+
+    /// <summary>Runs the command, which must show no message, and returns what it handed to xdg-open.</summary>
+    public static string[] Otwarte(Action polecenie)
+    {
+        File.WriteAllText(LogXdgOpen, "");
+        Assert.Empty(Komunikaty(polecenie));
+        for (int i = 0; i < 100 && File.ReadAllText(LogXdgOpen) == ""; i++)
+            System.Threading.Thread.Sleep(50);
+        System.Threading.Thread.Sleep(200);
+        return File.ReadAllLines(LogXdgOpen);
+    }
+
     public static T Pole<T>(object obiekt, string nazwa)
     {
         return (T)obiekt.GetType().GetField(nazwa, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(obiekt);
@@ -87,7 +112,7 @@ static class Pomocnicy
     public static List<string> Komunikaty(Action akcja, DialogResult odpowiedz = DialogResult.OK)
     {
         var teksty = new List<string>();
-        using (var zegar = new Timer { Interval = 50 })
+        using (var zegar = new System.Windows.Forms.Timer { Interval = 50 })
         {
             zegar.Tick += (s, e) =>
             {

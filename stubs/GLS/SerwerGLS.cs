@@ -1,10 +1,12 @@
 // Stand-in for the GLS ADE WebAPI, which cannot be had here: a SOAP server on 127.0.0.1 doing the
-// methods' work for real, in memory: sessions, consignment ids, pickups and parcel numbers.
+// methods' work for real, in memory: sessions, consignment ids, pickups, parcel numbers, and label and
+// receipt PDFs made from the data it was sent.
 // Usage: SerwerGLS.exe <port>
 using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Net;
+using System.Text;
 using System.Threading;
 using System.Xml.Linq;
 
@@ -109,9 +111,66 @@ public static class SerwerGLS
                     odbiory[i] = odbior;
                 }
                 return odbior;
+            case "adePreparingBox_GetConsignLabels":
+            case "adePickup_GetConsignLabels":
+                XElement c = Przesylka(id, metoda.StartsWith("adePickup"));
+                IEnumerable<string> numery = Numery(c) ?? Enumerable.Repeat(id.ToString(), Math.Max((int?)c.Element(ns + "quantity") ?? 1, 1));
+                XElement pobranie = c.Element(ns + "srv_bool");
+                return Pdf(numery.Select(n => new[]
+                {
+                    "GLS - etykieta paczki", "Paczka: " + n, "Odbiorca: " + Tekst(c, "rname1", "rname2", "rname3"), Tekst(c, "rstreet"),
+                    Tekst(c, "rzipcode", "rcity", "rcountry"), "Referencje: " + Tekst(c, "references"),
+                    pobranie != null && (bool)pobranie.Element(ns + "cod") ? "Pobranie: " + (string)pobranie.Element(ns + "cod_amount") : "Bez pobrania"
+                }));
+            case "adePickup_GetReceipt":
+                if (!odbiory.ContainsValue(id))
+                    throw new Exception("Brak potwierdzenia nadania " + id + ".");
+                return Pdf(new[] { new[] { "GLS - potwierdzenie nadania " + id }.Concat(odbiory.Where(o => o.Value == id).Select(o =>
+                    o.Key + ": " + Tekst(przesylki[o.Key], "rname1", "rzipcode", "rcity") + "; paczki: " + string.Join(", ", Numery(przesylki[o.Key])))) });
             default:
                 throw new Exception("Nieznana metoda " + metoda + ".");
         }
+    }
+
+    static IEnumerable<string> Numery(XElement c)
+    {
+        return c.Element(c.Name.Namespace + "parcels")?.Elements().Select(p => (string)p.Element(c.Name.Namespace + "number"));
+    }
+
+    static string Tekst(XElement c, params string[] pola)
+    {
+        return string.Join(" ", pola.Select(p => (string)c.Element(c.Name.Namespace + p)).Where(t => !string.IsNullOrEmpty(t)));
+    }
+
+    /// <summary>A PDF with one page of text lines for each item, in base64.</summary>
+    static string Pdf(IEnumerable<IEnumerable<string>> strony)
+    {
+        var obiekty = new List<string> { "<< /Type /Catalog /Pages 2 0 R >>", null, "<< /Type /Font /Subtype /Type1 /BaseFont /Helvetica >>" };
+        var kids = new List<string>();
+        foreach (IEnumerable<string> strona in strony)
+        {
+            string tresc = "BT /F1 12 Tf 50 800 Td 18 TL" + string.Concat(strona.Select(l => " (" + Ascii(l) + ") '")) + " ET";
+            obiekty.Add("<< /Length " + tresc.Length + " >>\nstream\n" + tresc + "\nendstream");
+            obiekty.Add("<< /Type /Page /Parent 2 0 R /MediaBox [0 0 595 842] /Resources << /Font << /F1 3 0 R >> >> /Contents " + obiekty.Count + " 0 R >>");
+            kids.Add(obiekty.Count + " 0 R");
+        }
+        obiekty[1] = "<< /Type /Pages /Kids [" + string.Join(" ", kids) + "] /Count " + kids.Count + " >>";
+        var pdf = new StringBuilder("%PDF-1.4\n");
+        var xref = new StringBuilder("xref\n0 " + (obiekty.Count + 1) + "\n0000000000 65535 f \n");
+        for (int i = 0; i < obiekty.Count; i++)
+        {
+            xref.Append(pdf.Length.ToString("D10") + " 00000 n \n");
+            pdf.Append(i + 1 + " 0 obj\n" + obiekty[i] + "\nendobj\n");
+        }
+        pdf.Append(xref + "trailer\n<< /Size " + (obiekty.Count + 1) + " /Root 1 0 R >>\nstartxref\n" + pdf.Length + "\n%%EOF\n");
+        return Convert.ToBase64String(Encoding.ASCII.GetBytes(pdf.ToString()));
+    }
+
+    /// <summary>The text in the standard font's ASCII, with PDF's string escapes.</summary>
+    static string Ascii(string tekst)
+    {
+        string bez = new string(tekst.Replace('ł', 'l').Replace('Ł', 'L').Normalize(NormalizationForm.FormD).Where(z => z < 128).ToArray());
+        return bez.Replace("\\", "\\\\").Replace("(", "\\(").Replace(")", "\\)");
     }
 
     /// <summary>A consignment still in the preparing box, or one already in a pickup.</summary>
