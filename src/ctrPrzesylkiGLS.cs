@@ -258,7 +258,7 @@ namespace i_KurierGLS
         void ZGLS(Action<KlientGLS, string> akcja)
         {
             if (konto == null)
-                throw new Exception("Użytkownik " + id_usera + " nie ma konta GLS (tabela GLS_Konta).");
+                UstawKontrolki(sConStr);
             KlientGLS klient = new KlientGLS { Url = (string)konto["adres_uslugi"] };
             string sesja = klient.adeLogin((string)konto["login"], (string)konto["haslo"]);
             try

@@ -7,7 +7,6 @@ using System.Linq;
 using System.Net;
 using System.Net.Sockets;
 using System.Reflection;
-
 using System.Windows.Forms;
 using i_KurierGLS;
 using i_KurierGLS_GT;
