@@ -211,8 +211,7 @@ public static class SerwerSql
                 bool dodatnia = r.ReadByte() == 1;
                 var bajty = new byte[16];
                 r.Read(bajty, 0, dlugosc - 1);
-                var liczba = new decimal(BitConverter.ToInt32(bajty, 0), BitConverter.ToInt32(bajty, 4), BitConverter.ToInt32(bajty, 8), !dodatnia, skala);
-                return liczba;
+                return new decimal(BitConverter.ToInt32(bajty, 0), BitConverter.ToInt32(bajty, 4), BitConverter.ToInt32(bajty, 8), !dodatnia, skala);
             case 0xE7: case 0xEF: case 0xA7: case 0xAF:
                 bool plp = r.ReadUInt16() == 0xFFFF;
                 r.ReadBytes(5);

@@ -28,7 +28,7 @@ namespace Telerik.WinControls
 
     public class RadMessageLocalizationProvider : LocalizationProvider<RadMessageLocalizationProvider> { }
 
-    public enum RadMessageIcon { None, Info, Question, Exclamation, Error }
+    public enum RadMessageIcon { None, Info, Question }
 
     public static class RadMessageBox
     {
