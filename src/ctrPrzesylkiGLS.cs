@@ -44,7 +44,7 @@ namespace i_KurierGLS
         }
 
         /// <summary>
-        /// Lists the shipments, newest first, with their state.
+        /// Lists the shipments of id_usera, newest first, with their state.
         /// </summary>
         public void ZasilGrida(string sConStr)
         {
@@ -52,7 +52,7 @@ namespace i_KurierGLS
             radGridView1.DataSource = Sql(@"SELECT id, dok_NrPelny AS [Dokument], odb_Nazwa1 AS [Odbiorca], odb_Miejscowosc AS [Miejscowość],
                 CASE WHEN gls_id IS NULL THEN 'nienadana' WHEN gls_id_odbioru IS NULL THEN 'nadana' ELSE 'potwierdzona' END AS [Stan],
                 numery_paczek AS [Numery paczek], blad AS [Błąd], ilosc_paczek AS [Paczki], kwota_pobrania AS [Pobranie],
-                gls_id, gls_id_odbioru, data_utworzenia AS [Utworzona] FROM GLS_Przesylki ORDER BY data_utworzenia DESC, id DESC");
+                gls_id, gls_id_odbioru, data_utworzenia AS [Utworzona] FROM GLS_Przesylki WHERE id_usera = @p0 ORDER BY data_utworzenia DESC, id DESC", id_usera);
         }
 
         public void NadajPonownie()
@@ -101,13 +101,13 @@ namespace i_KurierGLS
         }
 
         /// <summary>
-        /// Puts every sent, unconfirmed shipment into one new GLS pickup and stores its id and the parcel numbers.
+        /// Puts every sent, unconfirmed shipment of id_usera into one new GLS pickup and stores its id and the parcel numbers.
         /// </summary>
         public void ZrobPotwierdzenia()
         {
             Wykonaj(() =>
             {
-                DataTable przesylki = Sql("SELECT id, gls_id FROM GLS_Przesylki WHERE gls_id IS NOT NULL AND gls_id_odbioru IS NULL");
+                DataTable przesylki = Sql("SELECT id, gls_id FROM GLS_Przesylki WHERE gls_id IS NOT NULL AND gls_id_odbioru IS NULL AND id_usera = @p0", id_usera);
                 if (przesylki.Rows.Count == 0)
                     throw new Exception("Brak nadanych przesyłek bez potwierdzenia.");
                 ZGLS((klient, sesja) =>

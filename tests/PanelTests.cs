@@ -1,4 +1,5 @@
 using System;
+using System.Data.SqlClient;
 using System.Linq;
 using System.Web.Services.Protocols;
 using System.Windows.Forms;
@@ -25,7 +26,7 @@ public class PanelTests
     [Fact]
     public void Zaladuj_UstawiaPolskieTekstyIListujePrzesylkiOdNajnowszej()
     {
-        var panel = Panel(Przesylka("WZ 1"), Przesylka("WZ 2"));
+        var panel = Panel(Przesylka("WZ 1"), Przesylka("WZ 2"), Przesylka("WZ 9", uzytkownik: 2));
         Assert.IsType<PL_RadGridViewProvider>(LocalizationProvider<RadGridLocalizationProvider>.CurrentProvider);
         Assert.IsType<PL_RadMessageLocalizationProvider>(LocalizationProvider<RadMessageLocalizationProvider>.CurrentProvider);
         Assert.Equal(new[] { "WZ 2", "WZ 1" }, Grid(panel).Rows.Cast<DataGridViewRow>().Select(w => w.Cells["Dokument"].Value));
@@ -54,13 +55,18 @@ public class PanelTests
     [Fact]
     public void ZrobPotwierdzenia_ZapisujeOdbiorINumeryPaczek()
     {
-        var panel = Panel(Przesylka("WZ 1", paczki: 2), Przesylka("WZ 2"), Przesylka("WZ 3"));
+        var panel = Panel(Przesylka("WZ 1", paczki: 2), Przesylka("WZ 2"), Przesylka("WZ 3"), Przesylka("WZ 9", uzytkownik: 2), "UPDATE GLS_Przesylki SET gls_id = 999 WHERE id_usera = 2");
         NadajIPotwierdz(panel, "WZ 1", "WZ 2");
         Assert.Equal("potwierdzona", Wiersz(panel, "WZ 1").Cells["Stan"].Value);
         Assert.Equal(2, ((string)Wiersz(panel, "WZ 1").Cells["Numery paczek"].Value).Split(',').Length);
         Assert.Equal(Wiersz(panel, "WZ 1").Cells["gls_id_odbioru"].Value, Wiersz(panel, "WZ 2").Cells["gls_id_odbioru"].Value);
         Assert.Equal("nienadana", Wiersz(panel, "WZ 3").Cells["Stan"].Value);
         Assert.Equal("Brak nadanych przesyłek bez potwierdzenia.", Komunikaty(panel.cmd_GLS_ZrobPotwierdzenia).Single());
+        using (var polaczenie = new SqlConnection(panel.sConStr))
+        {
+            polaczenie.Open();
+            Assert.Equal(DBNull.Value, new SqlCommand("SELECT gls_id_odbioru FROM GLS_Przesylki WHERE id_usera = 2", polaczenie).ExecuteScalar());
+        }
     }
 
     [Fact]

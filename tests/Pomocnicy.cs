@@ -54,10 +54,11 @@ static class Pomocnicy
         return panel;
     }
 
-    public static string Przesylka(string dokument, string kod = "00-001", int paczki = 1)
+    /// <summary>A shipment of user 1 unless another user is given.</summary>
+    public static string Przesylka(string dokument, string kod = "00-001", int paczki = 1, int uzytkownik = 1)
     {
-        return "INSERT INTO GLS_Przesylki (dok_NrPelny, odb_Nazwa1, odb_Ulica, odb_KodPocztowy, odb_Miejscowosc, referencje, ilosc_paczek, kwota_pobrania) VALUES ('"
-            + dokument + "', 'Odbiorca " + dokument + "', 'Długa 1', " + (kod == null ? "NULL" : "'" + kod + "'") + ", 'Warszawa', 'REF " + dokument + "', " + paczki + ", 99.5)";
+        return "INSERT INTO GLS_Przesylki (dok_NrPelny, odb_Nazwa1, odb_Ulica, odb_KodPocztowy, odb_Miejscowosc, referencje, ilosc_paczek, kwota_pobrania, id_usera) VALUES ('"
+            + dokument + "', 'Odbiorca " + dokument + "', 'Długa 1', " + (kod == null ? "NULL" : "'" + kod + "'") + ", 'Warszawa', 'REF " + dokument + "', " + paczki + ", 99.5, " + uzytkownik + ")";
     }
 
     public static RadGridView Grid(ctrPrzesylki panel)
