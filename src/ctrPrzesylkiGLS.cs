@@ -194,7 +194,7 @@ namespace i_KurierGLS
                     foreach (DataRow p in przesylki)
                     {
                         int id = Convert.ToInt32(p["gls_id"]);
-                        Otworz(p["gls_id_odbioru"] == DBNull.Value ? klient.adePreparingBox_GetConsignLabels(sesja, id, "pdf") : klient.adePickup_GetConsignLabels(sesja, id, "pdf"), "etykiety_" + id, czynnosc);
+                        Otworz(p["gls_id_odbioru"] == DBNull.Value ? klient.adePreparingBox_GetConsignLabels(sesja, id, "one_label_on_a4_lt_pdf") : klient.adePickup_GetConsignLabels(sesja, id, "one_label_on_a4_lt_pdf"), "etykiety_" + id, czynnosc);
                     }
                 });
             });
@@ -212,7 +212,7 @@ namespace i_KurierGLS
                 ZGLS((klient, sesja) =>
                 {
                     foreach (int odbior in przesylki.Select(p => Convert.ToInt32(p["gls_id_odbioru"])).Distinct())
-                        Otworz(klient.adePickup_GetReceipt(sesja, odbior, "pdf"), "potwierdzenie_" + odbior, czynnosc);
+                        Otworz(klient.adePickup_GetReceipt(sesja, odbior, "with_barcodes"), "potwierdzenie_" + odbior, czynnosc);
                 });
             });
         }

@@ -1,6 +1,6 @@
 // Stand-in for the GLS ADE WebAPI, which cannot be had here: a SOAP server on 127.0.0.1 doing the
 // methods' work for real, in memory: sessions, consignment ids, pickups, parcel numbers, and label and
-// receipt PDFs made from the data it was sent.
+// receipt PDFs made from the data it was sent, in GLS's PDF label modes and its receipt modes.
 // Usage: SerwerGLS.exe <port>
 using System;
 using System.Collections.Generic;
@@ -77,6 +77,7 @@ public static class SerwerGLS
         if (!sesje.Contains(sesja))
             throw new Exception("Nieznana sesja.");
         int id = (int?)w.Element(ns + "id") ?? 0;
+        string tryb = (string)w.Element(ns + "mode");
         switch (metoda)
         {
             case "adeLogout":
@@ -113,6 +114,8 @@ public static class SerwerGLS
                 return odbior;
             case "adePreparingBox_GetConsignLabels":
             case "adePickup_GetConsignLabels":
+                if (!tryb.EndsWith("_pdf"))
+                    throw new Exception("Nieznany tryb etykiet " + tryb + ".");
                 XElement c = Przesylka(id, metoda.StartsWith("adePickup"));
                 IEnumerable<string> numery = Numery(c) ?? Enumerable.Repeat(id.ToString(), Math.Max((int?)c.Element(ns + "quantity") ?? 1, 1));
                 XElement pobranie = c.Element(ns + "srv_bool");
@@ -123,6 +126,8 @@ public static class SerwerGLS
                     pobranie != null && (bool)pobranie.Element(ns + "cod") ? "Pobranie: " + (string)pobranie.Element(ns + "cod_amount") : "Bez pobrania"
                 }));
             case "adePickup_GetReceipt":
+                if (!new[] { "with_barcodes", "condensed", "condensed_description_of_pickup" }.Contains(tryb))
+                    throw new Exception("Nieznany tryb potwierdzenia " + tryb + ".");
                 if (!odbiory.ContainsValue(id))
                     throw new Exception("Brak potwierdzenia nadania " + id + ".");
                 return Pdf(new[] { new[] { "GLS - potwierdzenie nadania " + id }.Concat(odbiory.Where(o => o.Value == id).Select(o =>
