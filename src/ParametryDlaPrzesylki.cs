@@ -124,11 +124,11 @@ namespace i_KurierGLS_GT
             // Each dropdown is filled before the saved settings are read below, because a stored
             // id can only be selected once its item exists. Both category lists and both flag
             // lists share this one connection, which is closed when the block ends.
-            using (SqlConnection poleczenie = new SqlConnection(sConStr))
+            using (SqlConnection polaczenie = new SqlConnection(sConStr))
             {
-                poleczenie.Open();
+                polaczenie.Open();
                 ctrlFiltrDoWyslania1.ZasilListy(sConStr);
-                PomocneDropDownList.ZasilKontrolke(ref radPobranieKategoriaId, poleczenie, "SELECT kat_id, kat_Nazwa FROM sl_Kategoria", "kat_id", "kat_Nazwa");
+                PomocneDropDownList.ZasilKontrolke(ref radPobranieKategoriaId, polaczenie, "SELECT kat_id, kat_Nazwa FROM sl_Kategoria", "kat_id", "kat_Nazwa");
                 // 0 is the "any" entry for the cash-on-delivery conditions, while the action lists
                 // below use 0 as "none". Each dropdown gets its own copy of the rows so that each
                 // one can have its own entry text.
@@ -138,15 +138,15 @@ namespace i_KurierGLS_GT
                 // first in Items.
                 radPobranieKategoriaId.SelectedItem = radPobranieKategoriaId.Items.FirstOrDefault(z => Convert.ToInt32(z.Value) == 0);
 
-                PomocneDropDownList.ZasilKontrolke(ref radPobranieFlagaId, poleczenie, "SELECT Id, Opis FROM __Flagi", "Id", "Opis");
+                PomocneDropDownList.ZasilKontrolke(ref radPobranieFlagaId, polaczenie, "SELECT Id, Opis FROM __Flagi", "Id", "Opis");
                 PomocneDropDownList.DodajElement(ref radPobranieFlagaId, 0, "(dowolna)");
                 radPobranieFlagaId.SelectedItem = radPobranieFlagaId.Items.FirstOrDefault(z => Convert.ToInt32(z.Value) == 0);
 
-                PomocneDropDownList.ZasilKontrolke(ref radAkcjaKategoriaId, poleczenie, "SELECT kat_id, kat_Nazwa FROM sl_Kategoria", "kat_id", "kat_Nazwa");
+                PomocneDropDownList.ZasilKontrolke(ref radAkcjaKategoriaId, polaczenie, "SELECT kat_id, kat_Nazwa FROM sl_Kategoria", "kat_id", "kat_Nazwa");
                 PomocneDropDownList.DodajElement(ref radAkcjaKategoriaId, 0, "(brak)");
                 radAkcjaKategoriaId.SelectedItem = radAkcjaKategoriaId.Items.FirstOrDefault(z => Convert.ToInt32(z.Value) == 0);
 
-                PomocneDropDownList.ZasilKontrolke(ref radAkcjaFlagaId, poleczenie, "SELECT Id, Opis FROM __Flagi", "Id", "Opis");
+                PomocneDropDownList.ZasilKontrolke(ref radAkcjaFlagaId, polaczenie, "SELECT Id, Opis FROM __Flagi", "Id", "Opis");
                 PomocneDropDownList.DodajElement(ref radAkcjaFlagaId, 0, "(brak)");
                 radAkcjaFlagaId.SelectedItem = radAkcjaFlagaId.Items.FirstOrDefault(z => Convert.ToInt32(z.Value) == 0);
             }
@@ -161,7 +161,7 @@ namespace i_KurierGLS_GT
                 // ones. Any other exception reaches whoever constructs the form.
                 try
                 {
-                    ParametryPrzesylki p = ParametryPrzesylki.FromXml(Properties.Settings.Default.ParametryPaczki);
+                    ParametryPrzesylki p = ParametryPrzesylki.FromXml(config);
                     radPaczkaWyliczaj.Checked = p.paczkaWyliczac;
                     radPaczkaDziel.Checked = p.paczkaDzielic;
                     radNazwa.IsChecked = p.nazwaNazwa;
